@@ -1,0 +1,53 @@
+using RALLEFEN.VELNELIX.CBPModel.ABI.Input.PGA;
+using RALLEFEN.VELNELIX.CBPModel.Segments.ABI;
+using System.Collections.Generic;
+using _12 = RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA._12;
+using _21 = RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA._21;
+using _23 = RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA._23;
+using _24 = RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA._24;
+using _25 = RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA._25;
+using _26 = RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA._26;
+using _27 = RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA._27;
+using _29 = RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA._29;
+using _E1 = RALLEFEN.VELNELIX.CBPModel.Segments.ABI._E1;
+
+namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input
+{
+    /// <summary>
+    /// The PGA disclaimer is required. The four groupings all use the OI segment name and differ
+    /// only by element type. Each is capped at 999.
+    /// </summary>
+    public class PGAItem : ABISegmentContainer
+    {
+        /// <summary>
+        /// 1..1
+        /// </summary>
+        [VelnelixElement(Name = "OA", Required = true)]
+        public OA PGADisclaimer { get; set; }//1..1
+
+        /// <summary>
+        /// 0..n
+        /// </summary>
+        [VelnelixElement(Name = "OI")]
+        [ComplexVelnelixElement(LoopRepeatCount = 999)]
+        public List<DOT> DOTGrouping { get; set; }
+        /// <summary>
+        /// 0..n
+        /// </summary>
+        [VelnelixElement(Name = "OI")]
+        [ComplexVelnelixElement(LoopRepeatCount = 999)]
+        public List<FCC> FCCGrouping { get; set; }
+        /// <summary>
+        /// 0..n
+        /// </summary>
+        [VelnelixElement(Name = "OI")]
+        [ComplexVelnelixElement(LoopRepeatCount = 999)]
+        public List<FDA> FDAGrouping { get; set; }
+        /// <summary>
+        /// 0..n
+        /// </summary>
+        [VelnelixElement(Name = "OI")]
+        [ComplexVelnelixElement(LoopRepeatCount = 999)]
+        public List<APHAPL> APHAPLGrouping { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
+{
+    /// <summary>
+    /// Continuation of QP55 with the same column grid as QP51.
+    /// </summary>
+    public class QP56 : VELNELIXSegment
+    {
+        [VelnelixElement(Length = 2, DefaultValue = "56", StartPosition = 1, EndPosition = 2, Required = true)]
+        public string RecordType { get; set; }
+
+        [VelnelixElement(Length = 35, StartPosition = 3, EndPosition = 37, Required = true)]
+        public string AddressLine2 { get; set; }
+
+        [VelnelixElement(Length = 35, StartPosition = 38, EndPosition = 72, Required = true)]
+        public string AddressLine3 { get; set; }
+
+        [VelnelixElement(Length = 8, StartPosition = 73, EndPosition = 80, Required = true)]
+        public string Filler { get; set; }
+    }
+}

@@ -1,0 +1,30 @@
+namespace RALLEFEN.VELNELIX.CBPModel.Segments
+{
+	/// <summary>
+	/// Record for the notify party telephone.
+	/// </summary>
+	public class N03 : VELNELIXSegment
+	{
+		/// <summary>
+		/// Its default identifier is "U03", not "N03"; "N03" belongs to N03Entity.
+		/// </summary>
+		[VelnelixElement(DefaultValue = "U03", Length = 3, StartPosition = 1, EndPosition = 3, Required = true)]
+		public string ControlIdentifier { get; set; }
+
+		/// <summary>
+		///     Telephone number of the notify party.
+		/// </summary>
+		[VelnelixElement(Length = 35, StartPosition = 4, EndPosition = 38, Required = true)]
+		public string NotifyPartyTelephone { get; set; }
+
+		/// <summary>
+		///     Blanks.
+		/// </summary>
+		[VelnelixElement(Length = 42, StartPosition = 39, EndPosition = 80, Required = true)]
+		public string Filler { get; set; }
+
+		public N03()
+		{
+		}
+	}
+}
