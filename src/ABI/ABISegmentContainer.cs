@@ -1,7 +1,3 @@
-using CBPModel.Helper;
-using RALLEFEN.VELNELIX.CBPModel.Attributes;
-using RALLEFEN.VELNELIX.CBPModel.Helper;
-using RALLEFEN.VELNELIX.CBPModel.Seg;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using RALLEFEN.VELNELIX.CBPModel.Attributes;
 using RALLEFEN.VELNELIX.CBPModel.Segments.Air;
 
 namespace RALLEFEN.VELNELIX.CBPModel.ACAS

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using RALLEFEN.VELNELIX.CBPModel.Attributes;
 using RALLEFEN.VELNELIX.CBPModel.Segments.Air;
 
 namespace RALLEFEN.VELNELIX.CBPModel.ACAS

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using RALLEFEN.VELNELIX.CBPModel.Attributes;
 using RALLEFEN.VELNELIX.CBPModel.Segments.Air;
 
 namespace RALLEFEN.VELNELIX.CBPModel.ACAS

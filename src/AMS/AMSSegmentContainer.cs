@@ -1,11 +1,9 @@
-using RALLEFEN.VELNELIX.CBPModel.Interface;
 using RALLEFEN.VELNELIX.CBPModel.Segments;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
-using RALLEFEN.VELNELIX.CBPModel.Extensions;
 
 namespace RALLEFEN.VELNELIX.CBPModel.AMS
 {

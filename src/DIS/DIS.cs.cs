@@ -481,6 +481,69 @@ namespace RALLEFEN.VELNELIX.CBPModel.DIS
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://cbp.dhs.gov/DIS")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://cbp.dhs.gov/DIS", IsNullable = true)]
+    public class TradeTransactionEntry
+    {
+        public string EntryNbr { get; set; }
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://cbp.dhs.gov/DIS")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://cbp.dhs.gov/DIS", IsNullable = true)]
+    public class TradeTransactionEntrySummary
+    {
+        public string EntrySummaryNbr { get; set; }
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://cbp.dhs.gov/DIS")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://cbp.dhs.gov/DIS", IsNullable = true)]
+    public class TradeTransactionBill
+    {
+        public string BillNbr { get; set; }
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://cbp.dhs.gov/DIS")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://cbp.dhs.gov/DIS", IsNullable = true)]
+    public class TradeTransactionISFNumber
+    {
+        public string ISFNbr { get; set; }
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://cbp.dhs.gov/DIS")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://cbp.dhs.gov/DIS", IsNullable = true)]
+    public class TradeTransactionITN
+    {
+        public string ITNNbr { get; set; }
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://cbp.dhs.gov/DIS")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://cbp.dhs.gov/DIS", IsNullable = true)]
+    public class TradeTransactionXTN
+    {
+        public string XTNNbr { get; set; }
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://cbp.dhs.gov/DIS")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://cbp.dhs.gov/DIS", IsNullable = true)]
+    public class TradeTransactionOtherTransaction
+    {
+        public string OtherTransactionNbr { get; set; }
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://cbp.dhs.gov/DIS")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://cbp.dhs.gov/DIS", IsNullable = true)]
     public class InvoiceLineItemList
     {
         [System.Xml.Serialization.XmlElementAttribute("InvoiceLineItemData")]

@@ -1,5 +1,4 @@
 using RALLEFEN.VELNELIX.CBPModel.AMS;
-using RALLEFEN.VELNELIX.CBPModel.FORWARD.Segments;
 using System.Collections.Generic;
 
 namespace RALLEFEN.VELNELIX.CBPModel.RCs

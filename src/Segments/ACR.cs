@@ -6,6 +6,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments
 	/// </summary>
 	public class ACR : VELNELIXSegment
 	{
+		public const string SegmentCode = "ACR";
+
 		/// <summary>
 		///     Literal '[ACR]'
 		/// </summary>

@@ -5,6 +5,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments
 	/// </summary>
 	public class M01 : VELNELIXSegment
 	{
+		public const string SegmentCode = "M01";
+
 		[VelnelixElement(DefaultValue = "M01", Length = 3, StartPosition = 1, EndPosition = 3, Required = true)]
 		public string ControlIdentifier { get; set; }
 

@@ -5,6 +5,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments
 	/// </summary>
 	public class M02 : VELNELIXSegment
 	{
+		public const string SegmentCode = "M02";
+
 		[VelnelixElement(DefaultValue = "M02", Length = 3, StartPosition = 1, EndPosition = 3, Required = true)]
 		public string ControlIdentifier { get; set; }
 

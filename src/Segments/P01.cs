@@ -5,6 +5,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments
 	/// </summary>
 	public class P01 : VELNELIXSegment
 	{
+		public const string SegmentCode = "P01";
+
 		[VelnelixElement(DefaultValue = "P01", Length = 3, StartPosition = 1, EndPosition = 3, Required = true)]
 		public string ControlIdentifier { get; set; }
 

@@ -1,4 +1,3 @@
-using RALLEFEN.VELNELIX.Plugins.Velnelix.Segments;
 using FluentValidation;
 
 namespace RALLEFEN.VELNELIX.CBPModel.Segments

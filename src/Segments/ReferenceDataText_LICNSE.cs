@@ -1,4 +1,3 @@
-using RALLEFEN.VELNELIX.Plugins.Velnelix.Segments;
 
 namespace RALLEFEN.VELNELIX.CBPModel.Segments
 {

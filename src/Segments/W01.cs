@@ -8,6 +8,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments
     /// </summary>
     public class W01 : VELNELIXSegment
     {
+        public const string SegmentCode = "W01";
+
 
         [VelnelixElement(DefaultValue = "W01", Length = 3, StartPosition = 1, EndPosition = 3, Required = true)]
         public string ControlIdentifier { get; set; }

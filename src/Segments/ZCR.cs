@@ -5,6 +5,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments
     /// </summary>
     public class ZCR : VELNELIXSegment
     {
+        public const string SegmentCode = "ZCR";
+
         [VelnelixElement(DefaultValue = "ZCR", Length = 3, StartPosition = 1, EndPosition = 3, Required = true)]
         public string ControlIdentifier { get; set; }
 

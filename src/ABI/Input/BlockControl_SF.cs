@@ -1,5 +1,4 @@
 using RALLEFEN.VELNELIX.CBPModel.ABI.Input.ISF;
-using RALLEFEN.VELNELIX.CBPModel.ABI.Output.Receipt.JsonSerializeReceiptObject.ISF;
 using RALLEFEN.VELNELIX.CBPModel.Segments.ABI;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,15 +1,6 @@
 using RALLEFEN.VELNELIX.CBPModel.ABI.Input.PGA;
 using RALLEFEN.VELNELIX.CBPModel.Segments.ABI;
 using System.Collections.Generic;
-using _12 = RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA._12;
-using _21 = RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA._21;
-using _23 = RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA._23;
-using _24 = RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA._24;
-using _25 = RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA._25;
-using _26 = RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA._26;
-using _27 = RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA._27;
-using _29 = RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA._29;
-using _E1 = RALLEFEN.VELNELIX.CBPModel.Segments.ABI._E1;
 
 namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input
 {

@@ -1,6 +1,5 @@
 using RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA;
 using System.Collections.Generic;
-using _20 = RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA._20;
 
 namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input
 {

@@ -1,4 +1,3 @@
-using RALLEFEN.VELNELIX.CBPModel.Attributes;
 using RALLEFEN.VELNELIX.CBPModel.Segments.ABI;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,4 +1,3 @@
-using RALLEFEN.VELNELIX.CBPModel.CBP;
 using RALLEFEN.VELNELIX.CBPModel.Segments.ABI;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,5 @@
 using RALLEFEN.VELNELIX.CBPModel.Segments;
 using System.Collections.Generic;
-using RALLEFEN.VELNELIX.CBPModel.Interface;
 namespace RALLEFEN.VELNELIX.CBPModel.AMS.Input
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using RALLEFEN.VELNELIX.CBPModel.Segments;
-using RALLEFEN.VELNELIX.CBPModel.Interface;
 namespace RALLEFEN.VELNELIX.CBPModel.AMS.Input
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using RALLEFEN.Framework.Models;
 
 namespace RALLEFEN.VELNELIX.CBPModel.ISF.DTO
 {

@@ -1,4 +1,3 @@
-using RALLEFEN.VELNELIX.CBPModel.Attributes;
 
 namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
 {

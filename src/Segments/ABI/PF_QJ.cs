@@ -1,4 +1,3 @@
-using RALLEFEN.VELNELIX.CBPModel.ValidationRules;
 using FluentValidation;
 
 namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI

@@ -1,7 +1,5 @@
 namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
 {
-    using RALLEFEN.VELNELIX.CBPModel.Enums;
-    using RALLEFEN.VELNELIX.CBPModel.Implementation;
     using RALLEFEN.VELNELIX.CBPModel.Validators;
 
     /// <summary>

@@ -5,6 +5,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.HI
     /// <summary>Consolidation/In-Bond shipment information - VELNELIX_17-3 0085</summary>
     public class H01 : VELNELIXSegment
     {
+        public const string SegmentCode = "H01";
+
         /// <summary>Literal: H01 - VELNELIX_17-3 35403</summary>
         [VelnelixElement(DefaultValue = ControlIdentifiers.H01, Length = 3, StartPosition = 1, EndPosition = 3,
             Required = true)]

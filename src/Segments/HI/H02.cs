@@ -5,6 +5,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.HI
     ///<summary>Consolidation/In-Bond shipment information - VELNELIX_17-3 0085</summary>
     public class H02 : VELNELIXSegment
     {
+        public const string SegmentCode = "H02";
+
         /// <summary>Literal: H02 - VELNELIX_17-3 35427</summary>
         [VelnelixElement(DefaultValue = ControlIdentifiers.H02, Length = 3, StartPosition = 1, EndPosition = 3,
             Required = true)]

@@ -5,6 +5,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ISF
      */
     public class SF10 : VELNELIXSegment
     {
+        public const string SegmentCode = "SF10";
+
         /// <summary>
         /// The identifier here is 4 characters, so every column after it sits one place later than
         /// in the 3-character records.

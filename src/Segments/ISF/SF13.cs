@@ -5,6 +5,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ISF
      */
     public class SF13 : VELNELIXSegment
     {
+        public const string SegmentCode = "SF13";
+
         /// <summary>
         /// Estimated value, quantity and weight take 11 characters each.
         /// </summary>

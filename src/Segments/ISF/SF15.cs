@@ -5,6 +5,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ISF
      */
     public class SF15 : VELNELIXSegment
     {
+        public const string SegmentCode = "SF15";
+
         /// <summary>
         /// The code qualifier and the 50-character reference are both required.
         /// </summary>

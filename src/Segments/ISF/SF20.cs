@@ -5,6 +5,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ISF
      */
     public class SF20 : VELNELIXSegment
     {
+        public const string SegmentCode = "SF20";
+
         /// <summary>
         /// Manufacturer record: a 3-character qualifier followed by a 50-character identifier.
         /// </summary>

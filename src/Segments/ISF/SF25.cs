@@ -6,6 +6,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ISF
 
     public class SF25 : VELNELIXSegment
     {
+        public const string SegmentCode = "SF25";
+
         /// <summary>
         /// Conveyance equipment: every field is required.
         /// </summary>

@@ -5,6 +5,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ISF
      */
     public class SF30 : VELNELIXSegment
     {
+        public const string SegmentCode = "SF30";
+
         /// <summary>
         /// Only the entity code is required; the name and the identifier pair may be left blank.
         /// </summary>

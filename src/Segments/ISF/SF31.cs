@@ -5,6 +5,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ISF
      */
     public class SF31 : VELNELIXSegment
     {
+        public const string SegmentCode = "SF31";
+
         /// <summary>
         /// Second entity instance: here the name is required, unlike in SF30.
         /// </summary>

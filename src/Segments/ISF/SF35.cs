@@ -5,6 +5,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ISF
      */
     public class SF35 : VELNELIXSegment
     {
+        public const string SegmentCode = "SF35";
+
         /// <summary>
         /// Two qualifier and text pairs; only the first pair is required.
         /// </summary>

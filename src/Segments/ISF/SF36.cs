@@ -5,6 +5,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ISF
     /// <summary>Consignationform Company/Consignee - VELNELIX_18-1 0065</summary>
     public class SF36 : VELNELIXSegment
     {
+        public const string SegmentCode = "SF36";
+
         /// <summary>Literal: SF36 - VELNELIX_18-1 10479</summary>
         [VelnelixElement(DefaultValue = ControlIdentifiers.SF36, Length = 4, StartPosition = 1, EndPosition = 4, Required = true)]
         public string ControlIdentifier { get; set; }

@@ -1,10 +1,11 @@
-using RALLEFEN.VELNELIX.CBPModel.Configuration;
 
 namespace RALLEFEN.VELNELIX.CBPModel.Segments.ISF
 {
    /// <summary>Consignationform Goods Item - VELNELIX_18-1 0065</summary>
     public class SF40 : VELNELIXSegment
     {
+        public const string SegmentCode = "SF40";
+
         /// <summary>Literal: SF40 - VELNELIX_18-1 10495</summary>
         [VelnelixElement(DefaultValue = ControlIdentifiers.SF40, Length = 4, StartPosition = 1, EndPosition = 4,
              Required = true)]

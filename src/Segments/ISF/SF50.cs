@@ -5,6 +5,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ISF
     /// <summary>Consignationform Invoice - VELNELIX_18-1 0065</summary>
     public class SF50 : VELNELIXSegment
     {
+        public const string SegmentCode = "SF50";
+
         /// <summary>Literal: SF50 - VELNELIX_18-1 10554</summary>
         [VelnelixElement(DefaultValue = ControlIdentifiers.SF50, Length = 4, StartPosition = 1, EndPosition = 4,
              Required = true)]

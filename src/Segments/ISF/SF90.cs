@@ -1,10 +1,11 @@
-using RALLEFEN.VELNELIX.CBPModel.Configuration.Constants;
 
 namespace RALLEFEN.VELNELIX.CBPModel.Segments.ISF
 {
     /// <summary>Validation Message Information - VELNELIX_18-1 0067</summary>
     public class SF90 : VELNELIXSegment
     {
+        public const string SegmentCode = "SF90";
+
         /// <summary>Literal: SF90 - VELNELIX_18-1 10624</summary>
         [VelnelixElement(DefaultValue = ControlIdentifiers.SF90, Length = 4, StartPosition = 1, EndPosition = 4,
              Required = true)]

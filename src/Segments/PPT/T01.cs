@@ -5,6 +5,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.PPT
 	/// </summary>
 	public class T01 : VELNELIXSegment
 	{
+		public const string SegmentCode = "T01";
+
         [VelnelixElement(DefaultValue = "T01", Length = 3, StartPosition = 1, EndPosition = 3, Required = true)]
         public string ControlIdentifier { get; set; }
 

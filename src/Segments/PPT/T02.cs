@@ -2,6 +2,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.PPT
 {
 	public class T02 : VELNELIXSegment
 	{
+		public const string SegmentCode = "T02";
+
         [VelnelixElement(DefaultValue = "T02", Length = 3, StartPosition = 1, EndPosition = 3, Required = true)]
         public string ControlIdentifier { get; set; }
 

@@ -1,6 +1,4 @@
 using RALLEFEN.VELNELIX.CBPModel.Segments.ABI;
-using RALLEFEN.VELNELIX.CBPModel.Segments.ABI.MID;
-using RALLEFEN.VELNELIX.CBPModel.Segments.ABI.QPWT;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

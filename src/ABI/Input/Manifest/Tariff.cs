@@ -1,5 +1,4 @@
 using RALLEFEN.VELNELIX.CBPModel.Segments.ABI;
-using RALLEFEN.VELNELIX.CBPModel.Segments.ABI.SummaryUpdateStatus;
 using System.Collections.Generic;
 using _50 = RALLEFEN.VELNELIX.CBPModel.Segments.ABI._50;
 
