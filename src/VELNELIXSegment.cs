@@ -109,16 +109,16 @@ namespace RALLEFEN.VELNELIX.CBPModel
                     }
                     else
                     {
-                        // AlignMode.Left uses PadLeft, which places the value at the right edge of
+                        // AlignMode.Left uses PadRight, which places the value at the left edge of
                         // the field.
                         if (pv.Align == AlignMode.Left)
                         {
-                            velnelixValue = pValue.PadLeft(pv.Length, ' ');
+                            velnelixValue = pValue.PadRight(pv.Length, ' ');
 
                         }
                         else
                         {
-                            velnelixValue = pValue.PadRight(pv.Length, ' ');
+                            velnelixValue = pValue.PadLeft(pv.Length, ' ');
                         }
                     }
                 }

@@ -35,6 +35,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.AES
         {
             // This fills Records as a side effect. The return value of the overload is always
             // empty.
+            Records.Clear();
             Serializer(this);
             var sb = new StringBuilder();
             Records.ForEach(r =>

@@ -68,6 +68,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.AMS
         public override string Serializer(bool format = false)
         {
             // This call fills Records as a side effect; its return value is discarded.
+            this.Records.Clear();
             this.Serializer(this);
             var sb = new StringBuilder();
             this.Records.ForEach(r =>

@@ -62,8 +62,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.ISF
         // 整理 serializer, 讓 Serializer 可以動態生成segment
         public override string Serializer(bool format = false)
         {
-            // Fills Records as a side effect. Records is not cleared first, so a second call
-            // appends the same records again.
+            // Fills Records as a side effect, afresh on each call.
+            Records.Clear();
             Serializer(this); // 開始遞歸
 
             // 整個segment的訊息

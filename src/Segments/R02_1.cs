@@ -63,7 +63,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments
         public string ResendIndicator { get; set; }
 
 
-        [VelnelixElement(Length = 10, StartPosition = 70, EndPosition = 80, Required = true)]
+        [VelnelixElement(Length = 11, StartPosition = 70, EndPosition = 80, Required = true)]
         public string Filler2 { get; set; }
     }
 }

@@ -34,7 +34,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
         /// <summary>
         /// Prior Notice Clock Start Date
         /// </summary>
-        [VelnelixElement(Length = 6, StartPosition = 50, EndPosition = 57, Format= "MMddyy")]
+        [VelnelixElement(Length = 8, StartPosition = 50, EndPosition = 57, Format= "MMddyy")]
         public string PriorNoticeClockStartDate { get; set; }
         /// <summary>
         /// Prior Notice Clock Start Time

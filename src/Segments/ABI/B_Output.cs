@@ -54,7 +54,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
         [VelnelixElement(Length = 2, StartPosition = 43, EndPosition = 44)]
         public string StatementClientBranchIdentifier { get; set; }
 
-        [VelnelixElement(Length = 3, StartPosition = 45, EndPosition = 46, Required = true)]
+        [VelnelixElement(Length = 2, StartPosition = 45, EndPosition = 46, Required = true)]
         public string ProcessingFilerOfficeCode { get; set; }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
         [VelnelixElement(Length = 3, StartPosition = 51, EndPosition = 53)]
         public string RemotePreparerFilerCode { get; set; }
 
-        [VelnelixElement(Length = 3, StartPosition = 54, EndPosition = 55)]
+        [VelnelixElement(Length = 2, StartPosition = 54, EndPosition = 55)]
         public string RemotePreparerOfficeCode { get; set; }
 
         [VelnelixElement(Length = 1, StartPosition = 56, EndPosition = 56)]

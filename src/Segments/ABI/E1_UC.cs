@@ -31,7 +31,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
         [VelnelixElement(Length = 1, StartPosition = 17, EndPosition = 17, Required = true)]
         public string Filler1 { get; set; }
 
-        [VelnelixElement(Length = 1, StartPosition = 18, EndPosition = 23, Required = true)]
+        [VelnelixElement(Length = 6, StartPosition = 18, EndPosition = 23, Required = true)]
         public string Filler2 { get; set; }
 
         [VelnelixElement(Length = 1, StartPosition = 24, EndPosition = 24, Required = true)]

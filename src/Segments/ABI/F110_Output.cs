@@ -12,7 +12,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
         [VelnelixElement(DefaultValue = "1", Length = 1, StartPosition = 2, EndPosition = 2, Required = true)]
         public string RecordIdentifier { get; set; }
 
-        [VelnelixElement(DefaultValue = "10", Length = 1, StartPosition = 3, EndPosition = 4, Required = true)]
+        [VelnelixElement(DefaultValue = "10", Length = 2, StartPosition = 3, EndPosition = 4, Required = true)]
         public string ReferenceFileCode { get; set; }
 
         [VelnelixElement(Length = 4, StartPosition = 5, EndPosition = 8)]

@@ -44,7 +44,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
         [VelnelixElement(Length = 1, StartPosition = 36, EndPosition = 36)]
         public string Indicator3 { get; set; }
 
-        [VelnelixElement(Length = 1, StartPosition = 37, EndPosition = 80)]
+        [VelnelixElement(Length = 44, StartPosition = 37, EndPosition = 80)]
         public string Filler4 { get; set; }
     }
 }

@@ -23,13 +23,13 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
         /// The 14-column format MMddyyHHmmsstt gives 2 + 2 + 2 + 2 + 2 + 2 + 2 columns, and tt is
         /// the AM/PM marker. The default covers only the time and marker part.
         /// </summary>
-        [VelnelixElement(Length = 14, StartPosition = 8, EndPosition = 21, Required = true, DefaultValue = "000000AM", Format = "MMddyyHHmmsstt")]
+        [VelnelixElement(Length = 14, StartPosition = 8, EndPosition = 21, Required = true, DefaultValue = "000000AM", Format = "MMddyyHHmmsstt", Align = AlignMode.Right)]
         public string RequestedFromDateTime { get; set; }
 
         /// <summary>
         /// The range spans columns 8-35, so both ends take the same 14-column format.
         /// </summary>
-        [VelnelixElement(Length = 14, StartPosition = 22, EndPosition = 35, Required = true, DefaultValue = "115959PM", Format = "MMddyyHHmmsstt")]
+        [VelnelixElement(Length = 14, StartPosition = 22, EndPosition = 35, Required = true, DefaultValue = "115959PM", Format = "MMddyyHHmmsstt", Align = AlignMode.Right)]
         public string RequestedToDateTime { get; set; }
 
         [VelnelixElement(Length = 1, StartPosition = 36, EndPosition = 36, Required = true)]

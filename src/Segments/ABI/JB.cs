@@ -56,7 +56,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
         [VelnelixElement(Length = 6, StartPosition = 51, EndPosition = 56, Required = true)]
         public string CenterID { get; set; }
 
-        [VelnelixElement(Length = 31, StartPosition = 50, EndPosition = 80, Required = true)]
+        [VelnelixElement(Length = 24, StartPosition = 57, EndPosition = 80, Required = true)]
         public string Filler3 { get; set; }
     }
 }

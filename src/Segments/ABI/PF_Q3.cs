@@ -45,7 +45,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
         [VelnelixElement(Length = 4, StartPosition = 71, EndPosition = 74, Required = true)]
         public string PortOfEntry { get; set; }
 
-        [VelnelixElement(Length = 5, StartPosition = 75, EndPosition = 80, Required = true)]
+        [VelnelixElement(Length = 6, StartPosition = 75, EndPosition = 80, Required = true)]
         public string Filler3 { get; set; }
 
 

@@ -30,7 +30,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
         /// <summary>
         /// Filler (blank-filled)
         /// </summary>
-        [VelnelixElement(Length = 47, StartPosition = 34, EndPosition = 80, Required = true)]
+        [VelnelixElement(Length = 20, StartPosition = 61, EndPosition = 80, Required = true)]
         public string Filler { get; set; }
 
     }

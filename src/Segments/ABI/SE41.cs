@@ -14,7 +14,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
         [VelnelixElement(Length = 6, StartPosition = 6, EndPosition = 11)]
         public string PrivilegedFTZMerchandiseFilingDate { get; set; }
 
-        [VelnelixElement(Length = 6, StartPosition = 12, EndPosition = 19)]
+        [VelnelixElement(Length = 8, StartPosition = 12, EndPosition = 19)]
         public string FTZLineItemQuantity { get; set; }
 
         /// <summary>

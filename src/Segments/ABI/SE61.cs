@@ -8,7 +8,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
         [VelnelixElement(DefaultValue = "SE61", Length = 4, StartPosition = 1, EndPosition = 4, Required = true)]
         public string ControlIdentifier { get; set; }
 
-        [VelnelixElement(Length = 5, StartPosition = 5, EndPosition = 14)]
+        [VelnelixElement(Length = 10, StartPosition = 5, EndPosition = 14)]
         public string PFStatusMerchandise { get; set; }
 
         /// <summary>

@@ -83,7 +83,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
         /// <summary>
         /// Date Of Arrival
         /// </summary>
-        [VelnelixElement(Length = 6, StartPosition = 72, EndPosition = 80)]
+        [VelnelixElement(Length = 9, StartPosition = 72, EndPosition = 80)]
         public string DateOfArrival { get; set; }
     }
 

@@ -22,7 +22,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
         /// <summary>
         /// Filler (blank-filled)
         /// </summary>
-        [VelnelixElement(Length = 71, StartPosition = 4, EndPosition = 76, Required = true)]
+        [VelnelixElement(Length = 73, StartPosition = 4, EndPosition = 76, Required = true)]
         public string Filler { get; set; }
         /// <summary>
         /// FIRMS Code

@@ -93,7 +93,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.AES
         /// <summary>
         /// *FILLER 57'80
         /// </summary>
-        [VelnelixElement(Length = 34, StartPosition = 57, EndPosition = 80, Required = true)]
+        [VelnelixElement(Length = 24, StartPosition = 57, EndPosition = 80, Required = true)]
         public string Filler2 { get; set; }
     }
 }

@@ -20,7 +20,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI.CensusWarningOverride
         public string Filler1 { get; set; }
         [VelnelixElement(Length = 8, StartPosition = 10, EndPosition = 17)]
         public string EntryNumber { get; set; }
-        [VelnelixElement(Length = 3, StartPosition = 18, EndPosition = 19, Required = true)]
+        [VelnelixElement(Length = 2, StartPosition = 18, EndPosition = 19, Required = true)]
         public string Filler2 { get; set; }
         /// <summary>
         /// The line item identifier sits at 20-22 here, not at 7-9 as it does in CW02.

@@ -30,7 +30,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA
         [VelnelixElement(Length = 3, StartPosition = 61, EndPosition = 63)]
         public string ItemIdentityNumberQualifier { get; set; }
 
-        [VelnelixElement(Length = 3, StartPosition = 64, EndPosition = 80)]
+        [VelnelixElement(Length = 17, StartPosition = 64, EndPosition = 80)]
         public string ItemIdentityNumber { get; set; }
     }
 }

@@ -13,7 +13,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA
         [VelnelixElement(Length = 2, DefaultValue = "31", StartPosition = 3, EndPosition = 4, Required = true)]
         public string RecordType { get; set; }
 
-        [VelnelixElement(Length = 8, StartPosition = 5, EndPosition = 7)]
+        [VelnelixElement(Length = 3, StartPosition = 5, EndPosition = 7)]
         public string TypeCode { get; set; }
 
         /// <summary>
