@@ -68,8 +68,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input
         public List<LineItem> LineItemGrouping { get; set; }
 
         /// <summary>
-        /// Computed only, with no setter; it reads only the first line item and returns null when
-        /// that item has no AD/CVD cases.
+        /// Computed only, with no setter; it totals the AD/CVD cases of every line item and returns
+        /// null when no line item has a case.
         /// </summary>
         [VelnelixElement(Name = "88")]
         public _88 AD_CVDDutyTotals
@@ -78,30 +78,24 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input
             {
                 if (LineItemGrouping != null && LineItemGrouping.Count > 0)
                 {
-                    foreach (LineItem item in LineItemGrouping)
+                    var cases = LineItemGrouping.Where(item => item.AD_CVDCaseGrouping != null).SelectMany(item => item.AD_CVDCaseGrouping).ToList();
+                    if (cases.Count > 0)
                     {
-                        if (item.AD_CVDCaseGrouping != null && item.AD_CVDCaseGrouping.Count > 0)
-                        {
-                            _88 dutyTotals = new _88();
-                            // Case numbers starting with A count as AD and those starting with C
-                            // as CV; B means bonded and C means cash. Each sum is written as 11
-                            // digits, for example 1234 becomes 00000001234.
-                            int BondedADDuty = item.AD_CVDCaseGrouping.Where(c => c.CaseNumber.StartsWith("A") && c.BondCashClaimCode == "B").Sum(c => int.Parse(c.DutyAmount));
-                            int CashADDuty = item.AD_CVDCaseGrouping.Where(c => c.CaseNumber.StartsWith("A") && c.BondCashClaimCode == "C").Sum(c => int.Parse(c.DutyAmount));
-                            int BondedADCV = item.AD_CVDCaseGrouping.Where(c => c.CaseNumber.StartsWith("C") && c.BondCashClaimCode == "B").Sum(c => int.Parse(c.DutyAmount));
-                            int CashADCV = item.AD_CVDCaseGrouping.Where(c => c.CaseNumber.StartsWith("C") && c.BondCashClaimCode == "C").Sum(c => int.Parse(c.DutyAmount));
+                        _88 dutyTotals = new _88();
+                        // Case numbers starting with A count as AD and those starting with C
+                        // as CV; B means bonded and C means cash. Each sum is written as 11
+                        // digits, for example 1234 becomes 00000001234.
+                        int BondedADDuty = cases.Where(c => c.CaseNumber.StartsWith("A") && c.BondCashClaimCode == "B").Sum(c => int.Parse(c.DutyAmount));
+                        int CashADDuty = cases.Where(c => c.CaseNumber.StartsWith("A") && c.BondCashClaimCode == "C").Sum(c => int.Parse(c.DutyAmount));
+                        int BondedADCV = cases.Where(c => c.CaseNumber.StartsWith("C") && c.BondCashClaimCode == "B").Sum(c => int.Parse(c.DutyAmount));
+                        int CashADCV = cases.Where(c => c.CaseNumber.StartsWith("C") && c.BondCashClaimCode == "C").Sum(c => int.Parse(c.DutyAmount));
 
-                            dutyTotals.TotalBondedADDutyAmount = string.Format("{0:00000000000}", BondedADDuty);
-                            dutyTotals.TotalCashDepositADDutyAmount = string.Format("{0:00000000000}", CashADDuty);
-                            dutyTotals.TotalBondedCVDutyAmount = string.Format("{0:00000000000}", BondedADCV);
-                            dutyTotals.TotalCashDepositCVDutyAmount = string.Format("{0:00000000000}", CashADCV);
+                        dutyTotals.TotalBondedADDutyAmount = string.Format("{0:00000000000}", BondedADDuty);
+                        dutyTotals.TotalCashDepositADDutyAmount = string.Format("{0:00000000000}", CashADDuty);
+                        dutyTotals.TotalBondedCVDutyAmount = string.Format("{0:00000000000}", BondedADCV);
+                        dutyTotals.TotalCashDepositCVDutyAmount = string.Format("{0:00000000000}", CashADCV);
 
-                            return dutyTotals;
-                        }
-                        else
-                        {
-                            return null;
-                        }
+                        return dutyTotals;
                     }
                 }
                 return null;
@@ -154,13 +148,13 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input
                             _89 fee = new _89();
                             fee.AccountingClassCode1 = groupingItem.Key;
                             var sum = groupingItem.Sum(l => string.IsNullOrEmpty(l.UserFeeAmount) ? 0 : int.Parse(l.UserFeeAmount));
-                            // For class 499, a sum below 2500 is replaced with 3271 and a sum
-                            // above 48500 with 61435; sums in between are kept as they are.
-                            if (sum < 2500 && groupingItem.Key == "499")
+                            // For class 499, a sum below 3271 is raised to 3271 and a sum above
+                            // 61435 is capped at 61435; sums in between are kept as they are.
+                            if (sum < 3271 && groupingItem.Key == "499")
                             {
                                 fee.TotalFeeAmount1 = string.Format("{0:00000000000}", 3271);
                             }
-                            else if(sum > 48500 && groupingItem.Key == "499")
+                            else if(sum > 61435 && groupingItem.Key == "499")
                             {
                                 fee.TotalFeeAmount1 = string.Format("{0:00000000000}", 61435);
                             }
@@ -220,8 +214,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input
 
                             if (item.AD_CVDCaseGrouping != null && item.AD_CVDCaseGrouping.Count > 0)
                             {
-                                // Unlike the 88 totals, this sums every line item and ignores the
-                                // bond or cash code.
+                                // Unlike the 88 totals, this ignores the bond or cash code.
                                 totalADTotal += item.AD_CVDCaseGrouping.Where(d => d.CaseNumber.StartsWith("A")).Sum(d => string.IsNullOrEmpty(d.DutyAmount) ? 0 : int.Parse(d.DutyAmount));
                                 totalCVTotal += item.AD_CVDCaseGrouping.Where(d => d.CaseNumber.StartsWith("C")).Sum(d => string.IsNullOrEmpty(d.DutyAmount) ? 0 : int.Parse(d.DutyAmount));
                             }

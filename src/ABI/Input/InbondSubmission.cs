@@ -109,7 +109,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input
         [VelnelixElement(Name = "33")]
         public List<RALLEFEN.VELNELIX.CBPModel.Segments.ABI.QP33> ReferenceIdentifiers { get; set; }
         [VelnelixElement(Name = "40")]
-        public RALLEFEN.VELNELIX.CBPModel.Segments.ABI.QP40 BOLDetails { get; set; }
+        public BOLDetail BOLDetails { get; set; }
     }
 
     /// <summary>
