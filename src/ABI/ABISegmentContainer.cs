@@ -29,14 +29,16 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI
             "E0 S"
         };
         /// <summary>
-        /// Element names whose repeat list also stops when the next record starts with "Y", the
-        /// block trailer.
+        /// Element names whose repeat list leaves its last record, the disposition, to the single
+        /// element after it: the list stops when the next record starts a loop or is the block
+        /// trailer "Y".
         /// </summary>
         private List<string> LoopEndRecordId = new List<string>
         {
             "SE90",
             "SF90",
-            "E1"
+            "E1",
+            "X1"
         };
         #endregion fields
 
@@ -158,14 +160,13 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI
             if (Attribute.GetCustomAttribute(objType, typeof(LoopAttribute)) != null)
             {
                 // A container marked with LoopAttribute collects copies of the leaf records parsed
-                // beneath it in its own Records. Y and Z trailer lines are left out.
+                // beneath it in its own Records, until it ends. Y and Z trailer lines are left out.
                 LoopContainer = obj as ABISegmentContainer;
             }
             else if (objType.BaseType != typeof(ABISegmentContainer) && LoopContainer != null)
             {
-                if (lineString.StartsWith("Y") || lineString.StartsWith("Z"))
-                    return;
-                LoopContainer.Records.Add(lineString);
+                if (!lineString.StartsWith("Y") && !lineString.StartsWith("Z"))
+                    LoopContainer.Records.Add(lineString);
             }
             if (objType.BaseType == typeof(ABISegmentContainer))
             {
@@ -186,25 +187,20 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI
                             if (TryLineMatch(currentElementName, Records[RecordIndex]))
                             {
                                 #region  special fix
-                                // Which lists may repeat depends on reject state. In a reject,
-                                // lists stop three records before the end unless they are X1 or
-                                // EB. Outside a reject, every list but 95 repeats.
-                                if ((IsReject && RecordIndex < TotleRecord - 3)
-                                    || (IsReject && velnelixElementAttribute.DefaultValue == "X1")
-                                    || (IsReject && velnelixElementAttribute.Name == "EB")
-                                    || (!IsReject && velnelixElementAttribute.Name != "95")
-                                    )
+                                // In a reject every list repeats; outside a reject, every list
+                                // but 95 repeats here, and 95 below.
+                                if (IsReject || velnelixElementAttribute.Name != "95")
                                 {
                                     do
                                     {
-                                        // Looks ahead one record, so a list stops before a loop
-                                        // start or a trailing Y. Records need at least 4
-                                        // characters here.
+                                        // Looks ahead one record, so a disposition list leaves its
+                                        // last record before a loop start or a trailing Y. Records
+                                        // need at least 4 characters here.
                                         var nextIndex = RecordIndex + 1;
                                         if (nextIndex < Records.Count)
                                         {
                                             string nextRecordId = Records[nextIndex].Substring(0, 4);
-                                            if (LoopRecordId.Contains(nextRecordId) || LoopEndRecordId.Contains(velnelixElementAttribute.Name) && nextRecordId.Substring(0, 1) == "Y")
+                                            if (LoopEndRecordId.Contains(velnelixElementAttribute.Name) && (LoopRecordId.Contains(nextRecordId) || nextRecordId.Substring(0, 1) == "Y"))
                                             {
                                                 break;
                                             }
@@ -214,11 +210,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI
                                         Deserialize(object2Add, Records[RecordIndex]);
                                         collection.Add(object2Add);
                                         RecordIndex++;
-                                    } while (TryLineMatch(currentElementName, Records[RecordIndex])
-                                        && (((IsReject && RecordIndex < TotleRecord - 3)
-                                    || (IsReject && velnelixElementAttribute.DefaultValue == "X1")
-                                    || (IsReject && velnelixElementAttribute.Name == "EB")
-                                    || (!IsReject && velnelixElementAttribute.Name != "95"))));
+                                    } while (TryLineMatch(currentElementName, Records[RecordIndex]));
                                     #endregion
                                 }
                                 else if (!IsReject && RecordIndex < TotleRecord - 2)
@@ -229,7 +221,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI
                                         if (nextIndex < Records.Count)
                                         {
                                             string nextRecordId = Records[nextIndex].Substring(0, 4);
-                                            if (LoopRecordId.Contains(nextRecordId) || LoopEndRecordId.Contains(velnelixElementAttribute.Name) && nextRecordId.Substring(0, 1) == "Y")
+                                            if (LoopEndRecordId.Contains(velnelixElementAttribute.Name) && (LoopRecordId.Contains(nextRecordId) || nextRecordId.Substring(0, 1) == "Y"))
                                             {
                                                 break;
                                             }
@@ -297,6 +289,9 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI
                         throw new Exception($"Deserialize Exception, error index:[{RecordIndex}] , totle record:[{TotleRecord}]");
                     }
                 }
+                // The loop container's records end with its own.
+                if (obj == LoopContainer)
+                    LoopContainer = null;
             }
             else
             {

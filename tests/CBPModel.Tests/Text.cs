@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using RALLEFEN.VELNELIX.CBPModel;
 using RALLEFEN.VELNELIX.CBPModel.Segments.ABI;
 using Xunit;
 
@@ -12,6 +13,12 @@ namespace CBPModel.Tests
         public static string Lines(params string[] records)
         {
             return string.Concat(records.Select(r => r.PadRight(80)));
+        }
+
+        /// <summary>A reply text of the records that these segments write.</summary>
+        public static string Of(params VELNELIXSegment[] segments)
+        {
+            return string.Concat(segments.Select(s => s.Serializer()));
         }
 
         /// <summary>The records of a Serializer(true) text; each must be 80 columns.</summary>

@@ -47,6 +47,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Output
         /// </summary>
         [XmlArrayItem(ElementName = "CargoReleaseCertified")]
         [VelnelixElement(Name = "H1", Required = true)]
+        [ComplexVelnelixElement(LoopRepeatCount = 999)]
         public List<CargoReleaseCertified> CargoReleaseCertifieds { get; set; }
 
         /// <summary>

@@ -46,8 +46,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Output
             // Renders the header reference, its responses, each nested grouping, then the trailer,
             // in the order the segments arrive.
             StringBuilder builder = new StringBuilder();
-            // Only the optional lists are null-checked; the header, the trailer and the grouping
-            // list must be set or this throws.
+            // Only the lists are null-checked; the header and the trailer must be set or this
+            // throws.
             builder.Append(ConditionReferenceHeader.ReferenceDataTypeCode + "-" + ConditionReferenceHeader.OccurrencePosition + " " + ConditionReferenceHeader.ReferenceIDConstant + " " + ConditionReferenceHeader.ReferenceDataText);
             if (DispositionResponses != null)
             {
@@ -57,11 +57,13 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Output
                 string dresText = string.Join("\r\n\t", DispositionResponses.Select(dis => dis.ConditionCode + "-" + dis.NarrativeText).ToList());
                 builder.Append("\t" + dresText);
             }
-            // A null grouping list throws here, even though the attribute does not mark it
-            // required.
-            foreach (var sub in ConditionReferenceGrouping)
+            // An entry without line-level conditions has no grouping list.
+            if (ConditionReferenceGrouping != null)
             {
-                builder.Append(sub.ToString());
+                foreach (var sub in ConditionReferenceGrouping)
+                {
+                    builder.Append(sub.ToString());
+                }
             }
             // Puts the trailer on its own line after the last nested block, which ends without a
             // line break.

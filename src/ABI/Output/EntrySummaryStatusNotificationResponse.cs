@@ -18,7 +18,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Output
         /// <summary>
         /// Required
         /// </summary>
-        [VelnelixElement(Name = "E1", Required = true)]
+        [VelnelixElement(Name = "B", Required = true)]
         [ComplexVelnelixElement(LoopRepeatCount = 999, Required = true)]
         public List<BlockControl_UC> TransactionGrouping { get; set; }
 

@@ -35,7 +35,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Output
     }
 
     /// <summary>
-    /// One notification block. It holds between one and 999 groups, each keyed on segment name 10.
+    /// One notification block. It holds between one and 999 groups, each keyed on segment name 05.
     /// </summary>
     public class BlockControl_NS : ABISegmentContainer
     {
@@ -51,7 +51,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Output
         /// Conditionally Required
         /// Repeatable until maximum of 999x
         /// </summary>
-        [VelnelixElement(Name = "10", Required = true)]
+        [VelnelixElement(Name = "05", Required = true)]
         [ComplexVelnelixElement(LoopRepeatCount = 999, Required = true)]
         public List<InbondStatusNotificationGrouping> InbondStatusNotificationGrouping { get; set; }
 
@@ -65,9 +65,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Output
     }
 
     /// <summary>
-    /// One status group. The parent loop is keyed on 10, yet this class also has an optional 05
-    /// member that comes before 10 in the listed order. Every member here is optional, so any of
-    /// them may stay null. The 50 and 60 lists have no loop count attribute, so their 999 limits
+    /// One status group, led by its 05 record; the parent loop is keyed on 05. Every member here is
+    /// optional, so any of them may stay null. The 50 and 60 lists have no loop count attribute, so their 999 limits
     /// are not enforced by attributes.
     /// </summary>
     public class InbondStatusNotificationGrouping : ABISegmentContainer

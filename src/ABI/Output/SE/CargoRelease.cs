@@ -57,10 +57,12 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Output.SE
 
         [System.Xml.Serialization.XmlArrayItem(ElementName = "GBIs")]
         [VelnelixElement(Name = "SE31")]
+        [ComplexVelnelixElement(LoopRepeatCount = 999)]
         public List<GBI_SX> GBIs { get; set; }
 
         [System.Xml.Serialization.XmlArrayItem(ElementName = "StreetAddress")]
         [VelnelixElement(Name = "SE35")]
+        [ComplexVelnelixElement(LoopRepeatCount = 999)]
         public List<StreetAddress_SX> StreetAddresses { get; set; }
 
         [VelnelixElement(Name = "SE36")]
@@ -79,7 +81,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Output.SE
     }
     public class GBI1_SX : ABISegmentContainer
     {
-        [VelnelixElement(Name = "SE31")]
+        [VelnelixElement(Name = "SE51")]
         public SE51 GBI { get; set; }
         [VelnelixElement(Name = "SE90")]
         public List<SE90> ErrorRecord { get; set; }
@@ -107,10 +109,12 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Output.SE
 
         [System.Xml.Serialization.XmlArrayItem(ElementName = "GBIs")]
         [VelnelixElement(Name = "SE51")]
-        public List<GBI_SX> GBIs { get; set; }
+        [ComplexVelnelixElement(LoopRepeatCount = 999)]
+        public List<GBI1_SX> GBIs { get; set; }
 
         [System.Xml.Serialization.XmlArrayItem(ElementName = "StreetAddress")]
         [VelnelixElement(Name = "SE55")]
+        [ComplexVelnelixElement(LoopRepeatCount = 999)]
         public List<StreetAddress1_SX> StreetAddresses { get; set; }
 
         [VelnelixElement(Name = "SE56")]
