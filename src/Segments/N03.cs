@@ -6,9 +6,9 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments
 	public class N03 : VELNELIXSegment
 	{
 		/// <summary>
-		/// Its default identifier is "U03", not "N03"; "N03" belongs to N03Entity.
+		/// Its identifier is "N03", the same tag that N03Entity writes for a party's place.
 		/// </summary>
-		[VelnelixElement(DefaultValue = "U03", Length = 3, StartPosition = 1, EndPosition = 3, Required = true)]
+		[VelnelixElement(DefaultValue = "N03", Length = 3, StartPosition = 1, EndPosition = 3, Required = true)]
 		public string ControlIdentifier { get; set; }
 
 		/// <summary>

@@ -5,7 +5,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments
     public class W02 : VELNELIXSegment
     {
 
-        [VelnelixElement(DefaultValue = "P01", Length = 3, StartPosition = 1, EndPosition = 3, Required = true)]
+        [VelnelixElement(DefaultValue = "W02", Length = 3, StartPosition = 1, EndPosition = 3, Required = true)]
         public string ControlIdentifier { get; set; }
 
 

@@ -25,13 +25,13 @@ namespace RALLEFEN.VELNELIX.CBPModel.AMS.Output
         [ComplexVelnelixElement(LoopRepeatCount = 999)]
         public List<HarmonizedNomenclatureError> HarmonizedNomenclatureErrorGrouping { get; set; }
 
-        [VelnelixElement(Name = "D02")]
-        [ComplexVelnelixElement(LoopRepeatCount = 999)]
-        public List<MarksandNumbersError> MarksandNumbersErrorGrouping { get; set; }
-
         [VelnelixElement(Name = "D01")]
         [ComplexVelnelixElement(LoopRepeatCount = 999)]
         public List<BillCargoDescriptionError> BillCargoDescriptionErrorGrouping { get; set; }
+
+        [VelnelixElement(Name = "D02")]
+        [ComplexVelnelixElement(LoopRepeatCount = 999)]
+        public List<MarksandNumbersError> MarksandNumbersErrorGrouping { get; set; }
 
         [VelnelixElement(Name = "V01")]
         [ComplexVelnelixElement(LoopRepeatCount = 99)]

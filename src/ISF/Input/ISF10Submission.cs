@@ -28,6 +28,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.ISF.Input
                 {
                     UserCode = ACRSegment.UserCode,
                     NumberofTransaction = $"{TotleRecord - 1:00000}", // 總共筆數, 除了ZCR不算, 所以要扣 1
+                    ApplicationIdentifier = ACRSegment.ApplicationIdentifier
                 };
             }
         }
