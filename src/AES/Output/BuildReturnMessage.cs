@@ -48,9 +48,13 @@ namespace RALLEFEN.VELNELIX.CBPModel.AES.Output
                 return message;
             }
 
-            foreach (var transactionGrouping in blockControl.TransactionGrouping)
+            // A block rejected as a whole carries no transactions.
+            if (blockControl.TransactionGrouping != null)
             {
-                message.AddDetailError(BuildCommodityShipmentTransactionErrorDetails(transactionGrouping));
+                foreach (var transactionGrouping in blockControl.TransactionGrouping)
+                {
+                    message.AddDetailError(BuildCommodityShipmentTransactionErrorDetails(transactionGrouping));
+                }
             }
 
 
@@ -73,9 +77,12 @@ namespace RALLEFEN.VELNELIX.CBPModel.AES.Output
             {
                 foreach (var shipmentTransportation in transGroup.ShipmentTransportationDetails)
                 {
-                    // Build returns null for a segment without errors, so null entries can reach
-                    // the list here.
-                    errorDetails.Add(shipmentTransportation.Build());
+                    // Build returns null for a segment without errors; such a segment adds nothing.
+                    var detail = shipmentTransportation.Build();
+                    if (detail != null)
+                    {
+                        errorDetails.Add(detail);
+                    }
                 }
             }
 

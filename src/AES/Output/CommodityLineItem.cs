@@ -21,9 +21,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.AES.Output
         [VelnelixElement(Name = AESConstant.EV1)]
         public List<UsedVehicleDetailError> UsedVehicleDetails { get; set; }
 
-        /// <summary>
-        /// Declared as a plain list, so this is read by tag match, not as a repeat group.
-        /// </summary>
+        [ComplexVelnelixElement(LoopRepeatCount = 999)]
         [VelnelixElement(Name = AESConstant.PGA)]
         public List<PGADetailError> PGADetails { get; set; }
     }

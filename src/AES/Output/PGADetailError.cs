@@ -5,10 +5,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.AES.Output
 {
     public class PGADetailError : AESSegmentContainer
     {
-        /// <summary>
-        /// Its tag name is EV1, so it matches vehicle lines, not PGA lines.
-        /// </summary>
-        [VelnelixElement(Name = AESConstant.EV1)]
+        [VelnelixElement(Name = AESConstant.PGA)]
         public PGA PGADetail { get; set; }
 
         [VelnelixElement(Name = AESConstant.ES1)]

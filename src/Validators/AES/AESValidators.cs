@@ -8,13 +8,15 @@ namespace RALLEFEN.VELNELIX.CBPModel.Validators.AES
     {
         public AESSubmissionValidator()
         {
-            RuleFor(aes => aes.BatchControlHeader).NotNull();
+            RuleFor(aes => aes.BatchControlHeader).NotNull().SetValidator(new BatchControlHeaderValidator());
             RuleFor(aes => aes.BlockControlGrouping).NotNull();
 
             // The per-item rule runs after the NotNull rule. A null collection only fails NotNull.
             RuleForEach(aes => aes.BlockControlGrouping).SetValidator(new BlockControlValidator());
 
-            RuleFor(aes => aes.BatchControlTrailer).NotNull();
+            // The trailer is built from the header, so it is checked only when there is one.
+            RuleFor(aes => aes.BatchControlTrailer).NotNull().SetValidator(new BatchControlTrailerValidator())
+                .When(aes => aes.BatchControlHeader != null);
         }
     }
 

@@ -4,12 +4,13 @@ using FluentValidation;
 namespace RALLEFEN.VELNELIX.CBPModel.Validators.AES
 {
     /// <summary>
-    /// Registers no rules, so every BlockControl instance passes validation.
+    /// Checks a block's header with the block control header rules.
     /// </summary>
     public class BlockControlValidator : AbstractValidator<BlockControl>
     {
         public BlockControlValidator()
         {
+            RuleFor(b => b.BlockControlHeader).SetValidator(new BlockControlHeaderValidator());
         }
     }
 }
