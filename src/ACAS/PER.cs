@@ -60,10 +60,10 @@ namespace RALLEFEN.VELNELIX.CBPModel.ACAS
             }
             else
             {
-                // A 6-character flight field takes a 3-character carrier code. Otherwise the
-                // carrier is 2 characters. For example, "ABC123" splits into ABC + 123, and
-                // "AB1234" into AB + 1234.
-                var ed = aaa[0].Length == 6;
+                // A letter in the third place means a 3-character carrier code, since the flight
+                // number starts with a digit. For example, "ABC123" splits into ABC + 123, and
+                // "CX0840" into CX + 0840.
+                var ed = aaa[0].Length > 2 && char.IsLetter(aaa[0][2]);
                 ErrorReportFlight = new ERF
                 {
                     Date = aaa[1]

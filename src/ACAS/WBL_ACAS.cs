@@ -75,10 +75,20 @@ namespace RALLEFEN.VELNELIX.CBPModel.ACAS
         [EditorBrowsable(EditorBrowsableState.Never)]
         public Separators Slant8 { get { return Separators.Slant; } }
 
+        /// <summary>
+        /// Two-letter tags for optional fields, each just before the field it names; the defaults
+        /// set OS, CS, TT and SH, and a changed value alters the output.
+        /// </summary>
+        [AirVelnelixElement(Length = 2)]
+        public string OriginOfShipmentIndicator { get; set; } = "OS";
+
         [AirVelnelixElement(Length = 2)]
         public string OriginOfShipment { get; set; }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public Separators Slant9 { get { return Separators.Slant; } }
+
+        [AirVelnelixElement(Length = 2)]
+        public string ShippingCostIndicator { get; set; } = "CS";
 
         [AirVelnelixElement(Length = 3)]
         public string CostCurrencyCode { get; set; }
@@ -89,11 +99,17 @@ namespace RALLEFEN.VELNELIX.CBPModel.ACAS
         [EditorBrowsable(EditorBrowsableState.Never)]
         public Separators Slant10 { get { return Separators.Slant; } }
 
+        [AirVelnelixElement(Length = 2)]
+        public string TransactionTypeIndicator { get; set; } = "TT";
+
         [AirVelnelixElement(Length = 3)]
         public string TransactionType { get; set; }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public Separators Slant11 { get { return Separators.Slant; } }
+
+        [AirVelnelixElement(Length = 2)]
+        public string SpecialHandlingIndicator { get; set; } = "SH";
 
         [AirVelnelixElement(Length = 3)]
         public string SpecialHandlingType { get; set; }
@@ -108,31 +124,11 @@ namespace RALLEFEN.VELNELIX.CBPModel.ACAS
         public string DateOfArrival { get; set; }
 
         /// <summary>
-        /// Ends the line; fields declared below it follow the terminator if written in order.
+        /// Ends the line.
         /// </summary>
         public Separators LineTerminator
         {
             get { return Separators.NewLine; }
         }
-
-        #region AirVELNELIXElementFields
-
-        /// <summary>
-        /// Two-letter tags for optional fields; the defaults set OS, CS, TT and SH, and a changed
-        /// value alters the output.
-        /// </summary>
-        [AirVelnelixElement(Length = 2)]
-        public string OriginOfShipmentIndicator { get; set; } = "OS";
-
-        [AirVelnelixElement(Length = 2)]
-        public string ShippingCostIndicator { get; set; } = "CS";
-
-        [AirVelnelixElement(Length = 2)]
-        public string TransactionTypeIndicator { get; set; } = "TT";
-
-        [AirVelnelixElement(Length = 2)]
-        public string SpecialHandlingIndicator { get; set; } = "SH";
-
-        #endregion AirVELNELIXElementFields
     }
 }

@@ -45,11 +45,11 @@ namespace RALLEFEN.VELNELIX.CBPModel.AirAMS
                 Date = originatorCode.Substring(9, 8)
             };
 
-            // Note: we have some 6digit flight number. That means "CarrierCode"+"FlightNumber" should be 6 digit checking.
             string[] carrierinfo = segs[4].Split('/');
-            // A six-character flight field takes a three-character carrier code; any other length
-            // takes two, e.g. "ABC123" gives "ABC" and "123", "AB1234" gives "AB" and "1234".
-            bool is6Digit = carrierinfo[0].Length == 6;
+            // The carrier code is 2 or 3 characters and the flight number starts with a digit, so a
+            // letter in the third place means a three-character carrier: "AAL123" gives "AAL" and
+            // "123", "CX0840" gives "CX" and "0840".
+            bool is6Digit = carrierinfo[0].Length > 2 && char.IsLetter(carrierinfo[0][2]);
             ErrorReportFlight = new ERF
             {
                 Date = carrierinfo[1]

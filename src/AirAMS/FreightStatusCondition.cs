@@ -88,10 +88,10 @@ namespace RALLEFEN.VELNELIX.CBPModel.AirAMS
             {
                 var arrStrs = arrSeg.Split('/');
                 var arrSchedule = arrStrs[2].Split('-');
-                // A 6-character carrier and flight field is taken as a 3-letter carrier plus
-                // flight, for example "ABC123". Any other length is taken as a 2-letter carrier,
-                // for example "AB1234" → AB and 1234.
-                bool hasLongCarrierCode = arrStrs[1].Length == 6;
+                // The flight number starts with a digit, so a letter in the third place means a
+                // 3-letter carrier, for example "ABC123"; otherwise the carrier has 2 characters,
+                // for example "CX0840" → CX and 0840.
+                bool hasLongCarrierCode = char.IsLetter(arrStrs[1][2]);
 
                 ArrivalDetails = new ARR
                 {
@@ -155,9 +155,9 @@ namespace RALLEFEN.VELNELIX.CBPModel.AirAMS
                     CargoDescription = wblInfo[4]
                 };
                 var cargoStart = 5;
-                // A 3-character field after the description is taken as the arrival date at the
-                // destination. Any fields left after it are concatenated with no separator.
-                if (wblInfo.Length > 5 && wblInfo[5].Length == 3)
+                // A 5-character (ddMMM) field after the description is taken as the arrival date at
+                // the destination. Any fields left after it are concatenated with no separator.
+                if (wblInfo.Length > 5 && wblInfo[5].Length == 5)
                 {
                     WaybillDetails.DateofArrivalPTPDestinationAirport = wblInfo[5];
                     cargoStart = 6;
@@ -179,7 +179,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.AirAMS
                 TransferDetails = new TRN
                 {
                     DestinationAirport = interFiles[0],
-                    InternationalIdentifier = interFiles[1],
+                    InternationalIdentifier = interFiles.Length > 1 ? interFiles[1] : null,
                 };
                 // A third field longer than 3 characters is read as a bonded carrier id, otherwise
                 // as the onward carrier. This field is required, and a missing one throws.

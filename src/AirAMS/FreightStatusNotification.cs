@@ -76,7 +76,9 @@ namespace RALLEFEN.VELNELIX.CBPModel.AirAMS
 
             var arrStrs = segStrs[6].Split('/');
             var arrSchedule = arrStrs[2].Split('-');
-            bool hasLongCarrierCode = arrStrs[1].Length == 6;
+            // The flight number starts with a digit, so a letter in the third place means a
+            // 3-character carrier code.
+            bool hasLongCarrierCode = char.IsLetter(arrStrs[1][2]);
 
             ArrivalDetails = new ARR
             {
@@ -111,10 +113,12 @@ namespace RALLEFEN.VELNELIX.CBPModel.AirAMS
             var asnSeg = segStrs.ToList().Where(seg => seg.StartsWith("ASN")).FirstOrDefault();
             if (asnSeg != null)
             {
+                // The status follows the tag, as in PSN; separators around it are skipped.
+                var asnText = asnSeg.Substring(3).TrimStart('/');
                 AirlineStatusNotification = new ASN
                 {
-                    StatusCode = asnSeg.Substring(0,1),
-                    ActionExplanation = !string.IsNullOrWhiteSpace(asnSeg) && asnSeg.Length > 1 ? asnSeg.Substring(1, asnSeg.Length - 1) : null,
+                    StatusCode = asnText.Substring(0,1),
+                    ActionExplanation = asnText.Length > 1 ? asnText.Substring(1).TrimStart('/') : null,
                 };
             }
 

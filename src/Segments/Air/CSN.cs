@@ -15,10 +15,6 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.Air
         [AirVelnelixElement(Length = 2)]
         public string ActionCode { get; set; }
 
-        /// <summary>Field Separator - v3.0 Section 4.1.4</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public Separators Slant2 => Separators.Slant;
-
         /// <summary>Hyphen '-' literal - v3.0 Section 4.1.4</summary>
         public string Separator1 => "-";
 
