@@ -66,8 +66,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Output
 
     /// <summary>
     /// One status group, led by its 05 record; the parent loop is keyed on 05. Every member here is
-    /// optional, so any of them may stay null. The 50 and 60 lists have no loop count attribute, so their 999 limits
-    /// are not enforced by attributes.
+    /// optional, so any of them may stay null. The 50 and 60 lists have no loop count attribute, so
+    /// their 999 limits are not enforced by attributes.
     /// </summary>
     public class InbondStatusNotificationGrouping : ABISegmentContainer
     {

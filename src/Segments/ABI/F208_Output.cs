@@ -1,4 +1,3 @@
-
 namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
 {
     /// <summary>

@@ -1,4 +1,3 @@
-
 namespace RALLEFEN.VELNELIX.CBPModel.Segments.ISF
 {
    /// <summary>Consignationform Goods Item - VELNELIX_18-1 0065</summary>

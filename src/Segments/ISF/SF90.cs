@@ -1,4 +1,3 @@
-
 namespace RALLEFEN.VELNELIX.CBPModel.Segments.ISF
 {
     /// <summary>Validation Message Information - VELNELIX_18-1 0067</summary>
