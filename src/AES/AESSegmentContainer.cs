@@ -129,10 +129,11 @@ namespace RALLEFEN.VELNELIX.CBPModel.AES
                         if (velnelixComplexElement == null)
                         {
                             // Plain lists collect consecutive matching records. The loop stops
-                            // before the last three records so the trailers are not consumed.
+                            // before the record that a block trailer Y follows, so every block
+                            // keeps its response ES1.
                             while (TryLineMatch(definitionName, Records[RecordIndex]))
                             {
-                                if (RecordIndex >= TotleRecord - 3) break;
+                                if (RecordIndex + 1 >= TotleRecord || TryLineMatch(AESConstant.Y, Records[RecordIndex + 1])) break;
                                 var item = Activator.CreateInstance(itemType);
                                 Deserialize(item, Records[RecordIndex]);
                                 result.Add(item);

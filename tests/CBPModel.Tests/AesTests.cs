@@ -123,6 +123,31 @@ namespace CBPModel.Tests
         }
 
         [Fact]
+        public void EachBlockOfATwoBlockReplyKeepsItsResponse()
+        {
+            RALLEFEN.VELNELIX.CBPModel.VELNELIXSegment[] Block(string itn) => new RALLEFEN.VELNELIX.CBPModel.VELNELIXSegment[]
+            {
+                new B("12345678900", "E", "ACME EXPORTS"), new SC1 { ShipmentReferenceNumber = "REF0001" }, new SC3 { EquipmentNumber = "MSKU1234567" },
+                new RALLEFEN.VELNELIX.CBPModel.Segments.AES.N01 { PartyType = "C" }, new RALLEFEN.VELNELIX.CBPModel.Segments.AES.N03 { City = "SHENZHEN" },
+                new RALLEFEN.VELNELIX.CBPModel.Segments.AES.N01 { PartyType = "I" }, new CL1 { LineNumber = "0001" }, new CL1 { LineNumber = "0002" },
+                new ES1 { ResponseCode = "001", FinalDispositionIndicator = "A", NarrativeText = "SHIPMENT ADDED", AESITN = itn }, new Y(),
+            };
+            var response = new AESResponse();
+            response.Deserialize(Of(new RALLEFEN.VELNELIX.CBPModel.VELNELIXSegment[] { new A { FilerID = "123456789", BatchControlNumber = "000123" } }
+                .Concat(Block("X20240318000001")).Concat(Block("")).Append(new Z { FilerID = "123456789" }).ToArray()));
+
+            Assert.Equal(2, response.BlockControlGrouping.Count);
+            Assert.All(response.BlockControlGrouping, block =>
+            {
+                Assert.Equal("001", block.Response.ResponseCode);
+                Assert.All(block.TransactionGrouping[0].CommodityLineItemGrouping, line => Assert.Null(line.Detail.Errors));
+            });
+            var result = new BuildReturnMessage().Build(response);
+            Assert.Equal("A", result.final_disposition_indicator);
+            Assert.Equal("X20240318000001", result.itn_number);
+        }
+
+        [Fact]
         public void UtilsConvertTheFilingsValues()
         {
             Assert.Equal("20260310", AESUtils.ToYYYYMMDD(new DateTime(2026, 3, 10)));
