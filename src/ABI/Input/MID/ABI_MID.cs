@@ -78,7 +78,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input.MID
             ApplicationIdentifierCode = BlockControlHeader.ApplicationIdentifierCode,
             InputTransactionImageCount = this.BlockControlHeader.ApplicationIdentifierCode == ACEApplicationIdentifier.InbondTransactionProcessing_eMAN
                                                                   || this.BlockControlHeader.ApplicationIdentifierCode == ACEApplicationIdentifier.InbondArrival_Export_TransferofLiability_BTA_eMAN  ?
-                                   string.Format("{0:00000}", TotleRecord.ToString()).PadRight(27) : string.Empty,
+                                   string.Format("{0:00000}", TotleRecord).PadRight(27) : string.Empty,
             ProcessingFilerOfficeCode = BlockControlHeader.ProcessingFilerOfficeCode
         };
     }
