@@ -12,7 +12,7 @@ namespace CBPModel.Tests
 {
     public class WriterTests
     {
-        private static readonly string[] PartialOrAlternativeLayouts = { "WSA", "EA", "EB", "EY", "EZ" };
+        private static readonly string[] PartialOrAlternativeLayouts = { "WSA" };
 
         [Fact]
         public void EverySegmentFieldFillsExactlyItsColumns()

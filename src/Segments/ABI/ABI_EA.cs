@@ -11,12 +11,12 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
         /// <summary>
         /// Control Identifier ('E')
         /// </summary>
-        [VelnelixElement(DefaultValue = "E", Length = 2, StartPosition = 1, EndPosition = 2, Required = true)]
+        [VelnelixElement(DefaultValue = "E", Length = 1, StartPosition = 1, EndPosition = 1, Required = true)]
         public string ControlIdentifier { get; set; }
         /// <summary>
         /// Record Type ('A')
         /// </summary>
-        [VelnelixElement(DefaultValue = "A", Length = 2, StartPosition = 1, EndPosition = 2, Required = true)]
+        [VelnelixElement(DefaultValue = "A", Length = 1, StartPosition = 2, EndPosition = 2, Required = true)]
         public string RecordType { get; set; }
         /// <summary>
         /// Narrative Message
@@ -43,12 +43,12 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
         /// <summary>
         /// Control Identifier ('E')
         /// </summary>
-        [VelnelixElement(DefaultValue = "E", Length = 2, StartPosition = 1, EndPosition = 2, Required = true)]
+        [VelnelixElement(DefaultValue = "E", Length = 1, StartPosition = 1, EndPosition = 1, Required = true)]
         public string ControlIdentifier { get; set; }
         /// <summary>
         /// Record Type ('B')
         /// </summary>
-        [VelnelixElement(DefaultValue = "B", Length = 2, StartPosition = 1, EndPosition = 2, Required = true)]
+        [VelnelixElement(DefaultValue = "B", Length = 1, StartPosition = 2, EndPosition = 2, Required = true)]
         public string RecordType { get; set; }
         /// <summary>
         /// Narrative Message
@@ -75,12 +75,12 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
         /// <summary>
         /// Control Identifier ('E')
         /// </summary>
-        [VelnelixElement(DefaultValue = "E", Length = 2, StartPosition = 1, EndPosition = 2, Required = true)]
+        [VelnelixElement(DefaultValue = "E", Length = 1, StartPosition = 1, EndPosition = 1, Required = true)]
         public string ControlIdentifier { get; set; }
         /// <summary>
         /// Record Type ('Y')
         /// </summary>
-        [VelnelixElement(DefaultValue = "Y", Length = 2, StartPosition = 1, EndPosition = 2, Required = true)]
+        [VelnelixElement(DefaultValue = "Y", Length = 1, StartPosition = 2, EndPosition = 2, Required = true)]
         public string RecordType { get; set; }
         /// <summary>
         /// Narrative Message
@@ -108,12 +108,12 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
         /// <summary>
         /// Control Identifier ('E')
         /// </summary>
-        [VelnelixElement(DefaultValue = "E", Length = 2, StartPosition = 1, EndPosition = 2, Required = true)]
+        [VelnelixElement(DefaultValue = "E", Length = 1, StartPosition = 1, EndPosition = 1, Required = true)]
         public string ControlIdentifier { get; set; }
         /// <summary>
         /// Record Type ('Z')
         /// </summary>
-        [VelnelixElement(DefaultValue = "Z", Length = 2, StartPosition = 1, EndPosition = 2, Required = true)]
+        [VelnelixElement(DefaultValue = "Z", Length = 1, StartPosition = 2, EndPosition = 2, Required = true)]
         public string RecordType { get; set; }
         /// <summary>
         /// Narrative Message
