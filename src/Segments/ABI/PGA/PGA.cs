@@ -16,11 +16,11 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI.PGA
         public CA10 CAHeader { get; set; }
 
         /// <summary>
-        /// Each element's Name gives the record code that identifies it. The "CA10" here matches
-        /// the header's own record code, although each item of this list begins with a CA40 line.
+        /// Each element's Name gives the record code that identifies it. The "CA40" here matches
+        /// the record code of the CA40 line that begins each item of this list.
         /// </summary>
         [XmlArrayItem(ElementName = "LineGrouping")]
-        [VelnelixElement(Name = "CA10", Required = true)]
+        [VelnelixElement(Name = "CA40", Required = true)]
         [ComplexVelnelixElement(LoopRepeatCount = 999, Required = true)]
         public List<CALine> LineGrouping { get; set; }
 
