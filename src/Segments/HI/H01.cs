@@ -21,7 +21,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.HI
         public string InbondEntity { get; set; }
 
         /// <summary>VELNELIX_17-3 35406</summary>
-        [VelnelixElement(Length = 6, StartPosition = 19, EndPosition = 24, Format = "yy-MM-dd", Required = true)]
+        [VelnelixElement(Length = 6, StartPosition = 19, EndPosition = 24, Format = "yyMMdd", Required = true)]
         public string Date { get; set; }
 
         /// <summary>VELNELIX_17-3 35407</summary>
