@@ -134,7 +134,8 @@ namespace RALLEFEN.VELNELIX.CBPModel
 
         /// <summary>
         /// The stack pops the top base class first, so inherited fields come before derived ones.
-        /// DeclaredOnly keeps each property from being listed again at every level.
+        /// DeclaredOnly keeps each property from being listed again at every level; an override is
+        /// listed only at the level that first declares the property.
         /// </summary>
         private static IEnumerable<PropertyInfo> GetSerializableProperties(Type type)
         {
@@ -150,6 +151,7 @@ namespace RALLEFEN.VELNELIX.CBPModel
                 var typeProperties = currentType
                     .GetProperties(SerializablePropertyFlags)
                     .Where(p => p.GetIndexParameters().Length == 0)
+                    .Where(p => p.GetGetMethod(false) == null || p.GetGetMethod(false).GetBaseDefinition().DeclaringType == currentType)
                     .OrderBy(GetDeclarationOrder);
 
                 foreach (var property in typeProperties)
@@ -277,7 +279,10 @@ namespace RALLEFEN.VELNELIX.CBPModel
             {
                 foreach (var t in pvEnumerable)
                 {
-                    SerializerObject(t, segments);
+                    if (t != null && IsSimpleValueType(t.GetType()))
+                        segments.Append(GetStringValue(t, attribute, prop.ShouldSanitizeValue));
+                    else
+                        SerializerObject(t, segments);
                 }
             }
             else if (prop.PropertyType.IsClass || prop.PropertyType.IsInterface)
