@@ -59,7 +59,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input.Query
 				ProcessingDistrict = BlockControlHeader.ProcessingDistrict,
 				FilerCode = BlockControlHeader.FilerCode,
 				ApplicationIdentifierCode = BlockControlHeader.ApplicationIdentifierCode,
-				InputTransactionImageCount = ((BlockControlHeader.ApplicationIdentifierCode == "QP")|| (BlockControlHeader.ApplicationIdentifierCode == "WP")) ? string.Format("{0:00000}", TotleRecord.ToString()).PadRight(27) : string.Empty,
+				InputTransactionImageCount = ((BlockControlHeader.ApplicationIdentifierCode == "QP")|| (BlockControlHeader.ApplicationIdentifierCode == "WP")) ? string.Format("{0:00000}", TotleRecord).PadRight(27) : string.Empty,
 				ProcessingFilerOfficeCode = BlockControlHeader.ProcessingFilerOfficeCode
 			};
 
