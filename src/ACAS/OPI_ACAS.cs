@@ -50,7 +50,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.ACAS
         public string PostalCode { get; set; }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public Separators Slant8 => Separators.Slant;
-        [AirVelnelixElement(Length = 15)]
+        [AirVelnelixElement(Length = 14)]
         public string TelephoneNumber { get; set; }
         public Separators LineTerminator => Separators.NewLine;
         /// <summary>

@@ -62,6 +62,9 @@ namespace CBPModel.Tests
             var condition = new FreightStatusCondition();
             condition.Deserialize(Reply("\u0002FSC", "JFKCX", "160-12345675", "ARR/AAL123/12MAR", "FSC/10", "WBL/HKGJFK/T10/K120/ELECTRONICS/12MAR",
                 new TRN { DestinationAirport = "ORD", OnwardCarrier = "UA" }.Serializer() + "\u0003"));
+            var part = new FreightStatusCondition();
+            part.Deserialize(Reply("\u0002FSC", "JFKCX", new AWB1 { AirWaybillPrefix = "176", AWBSerialNumber = "12345675", PartArrivalReference = "A" }.Serializer()
+                + new WBL { AirportofOrigin = "HKG", PTPDestinationAirport = "JFK", NumberofPieces = "10", WeightCode = "K", Weight = "250", CargoDescription = "PHONES", DateofArrivalPTPDestinationAirport = "12MAR", CargoDescription1 = "MORE TEXT" }.Serializer() + "\u0003"));
             var error = new FreightErrorReport();
             error.Deserialize(Reply("\u0002FER", "CX0840/12MAR", "160-12345675", "ERR/D39 CARRIER DOES NOT MATCH", "\u0003"));
 
@@ -74,7 +77,10 @@ namespace CBPModel.Tests
             Assert.Equal("10", condition.FSC.StatusAnswerCode);
             Assert.Equal(("JFK", "12MAR", null), (condition.WaybillDetails.PTPDestinationAirport, condition.WaybillDetails.DateofArrivalPTPDestinationAirport, condition.WaybillDetails.CargoDescription1));
             Assert.Equal(("ORD", null, "UA"), (condition.TransferDetails.DestinationAirport, condition.TransferDetails.InternationalIdentifier, condition.TransferDetails.OnwardCarrier));
+            Assert.Equal(("", "A"), (part.AirWaybill.HAWBNumber, part.AirWaybill.PartArrivalReference));
+            Assert.Equal(("12MAR", "MORE TEXT"), (part.WaybillDetails.DateofArrivalPTPDestinationAirport, part.WaybillDetails.CargoDescription1));
             Assert.Equal(("CX", "0840", "12MAR"), (error.ErrorReportFlight.ImportingCarrier, error.ErrorReportFlight.FlightNumber, error.ErrorReportFlight.Date));
+            Assert.Equal("CX0840/12MAR" + Environment.NewLine, error.ErrorReportFlight.Serializer());
             Assert.Equal("D39", error.ErrorMessages[0].ErrorCode);
         }
 

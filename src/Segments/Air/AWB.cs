@@ -77,10 +77,11 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.Air
         /// <summary> Separator - v3.0 Section 4.1.4</summary>
         public string Separator2
         {
-            // The house waybill number gets its leading hyphen only when present.
+            // The house waybill number gets its leading hyphen when it or the part arrival reference
+            // is present.
             get
             {
-                if (!string.IsNullOrWhiteSpace(HAWBNumber))
+                if (!string.IsNullOrWhiteSpace(HAWBNumber) || !string.IsNullOrWhiteSpace(PartArrivalReference))
                     return "-";
                 return "";
             }

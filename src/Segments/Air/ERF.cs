@@ -10,7 +10,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.Air
         public string ImportingCarrier { get; set; }
 
         /// <summary>Flight Number - VELNELIX_17-3 12050</summary>
-        [AirVelnelixElement(Length = 3)]
+        [AirVelnelixElement(Length = 5)]
         public string FlightNumber { get; set; }
 
         /// <summary>Field Separator - v3.0 Section 4.1.5</summary>

@@ -62,6 +62,9 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.Air
         [AirVelnelixElement(Length = 5, Format = "ddMMM")]
         public string DateofArrivalPTPDestinationAirport { get; set; }
 
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public Separators Slant6 { get { return Separators.Slant; } }
+
         /// <summary>
         /// Same line-per-repeat layout as CargoDescription, but with no repeat limit.
         /// </summary>
