@@ -27,6 +27,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.DIS
         /// </summary>
         public System.Nullable<System.DateTime> DocumentSentDate { get; set; }
 
+        public bool ShouldSerializeDocumentSentDate() => DocumentSentDate.HasValue;
+
         /// <summary>
         /// Kept as a string, not a bool, so whatever text the service sends is carried through
         /// unchanged.

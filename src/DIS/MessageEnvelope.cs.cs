@@ -93,9 +93,10 @@ namespace RALLEFEN.VELNELIX.CBPModel.DIS
         public string ProcessingStatusSummaryText { get; set; }
 
         /// <summary>
-        /// Unwrapped by default as a ProcessingLogText element holding string items; it starts
-        /// null, so it is absent unless set.
+        /// Unwrapped: each line is its own ProcessingLogText element; it starts null, so it is
+        /// absent unless set.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("ProcessingLogText")]
         public System.Collections.Generic.List<string> ProcessingLogText { get; set; }
     }
 
@@ -117,9 +118,9 @@ namespace RALLEFEN.VELNELIX.CBPModel.DIS
         public MessageLevelResult MessageLevelResult { get; set; }
 
         /// <summary>
-        /// Without an XmlElement attribute this list is wrapped in a DocumentLevelResult element,
-        /// with each item inside named DocumentLevelResult too.
+        /// Unwrapped: each result is its own DocumentLevelResult element, side by side.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("DocumentLevelResult")]
         public System.Collections.Generic.List<DocumentLevelResult> DocumentLevelResult { get; set; }
 
         public MessageValidationResponse()

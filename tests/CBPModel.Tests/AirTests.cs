@@ -115,10 +115,17 @@ namespace CBPModel.Tests
             var text = new StringWriter();
             serializer.Serialize(text, review);
             var back = (MessageEnvelope)serializer.Deserialize(new StringReader(text.ToString()));
+            const string validation = "<MessageEnvelope xmlns=\"http://cbp.dhs.gov/DIS\"><MessageBody><MessageValidationResponse>"
+                + "<DocumentLevelResult><ProcessedDocumentHeader><DocumentID>D1</DocumentID></ProcessedDocumentHeader><DocumentProcessingResult><ProcessingLogText>BAD PDF</ProcessingLogText><ProcessingLogText>PAGE 2 BLANK</ProcessingLogText></DocumentProcessingResult></DocumentLevelResult>"
+                + "<DocumentLevelResult><ProcessedDocumentHeader><DocumentID>D2</DocumentID></ProcessedDocumentHeader></DocumentLevelResult></MessageValidationResponse></MessageBody></MessageEnvelope>";
+            var results = ((MessageEnvelope)serializer.Deserialize(new StringReader(validation))).MessageBody.MessageValidationResponse.DocumentLevelResult;
 
             Assert.Equal(enumErrorCode.Item1000, response.ErrorDetailsList[0].ErrorCode);
             Assert.Equal("CLIENT NOT FOUND", response.ErrorDetailsList[0].ErrorDescription);
             Assert.Equal("ILLEGIBLE", back.MessageBody.DocumentReviewResponse.DocumentReviewResult.DocumentRejectReason);
+            Assert.DoesNotContain("DocumentSentDate", text.ToString());
+            Assert.Equal(new[] { "D1", "D2" }, results.ConvertAll(r => r.ProcessedDocumentHeader.DocumentID));
+            Assert.Equal(new[] { "BAD PDF", "PAGE 2 BLANK" }, results[0].DocumentProcessingResult.ProcessingLogText);
         }
 
         [Fact]
