@@ -24,8 +24,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input
         {
             get
             {
-                // TotleRecord is turned into a string before formatting, so the 00000 pattern does
-                // not change it. A count of 42 comes out as "42" followed by 25 spaces.
+                // TotleRecord is formatted with the 00000 pattern, so a count of 42 comes out as
+                // "00042" followed by 22 spaces.
                 // Identifiers other than "QP" and "WP" give an empty string.
                 return new Y_Input
                 {

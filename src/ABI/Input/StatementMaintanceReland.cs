@@ -55,8 +55,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input
         {
             get
             {
-                // The count is TotleRecord as a string, padded to 27 characters, and is set only
-                // for "QP" or "WP". For example, 7 gives "7" plus 26 spaces.
+                // The count is TotleRecord in five digits, padded to 27 characters, and is set only
+                // for "QP" or "WP". For example, 7 gives "00007" plus 22 spaces.
                 return new Y_Input
                 {
                     ProcessingDistrict = BlockControlHeader.ProcessingDistrict,

@@ -50,7 +50,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input.MID
 
 		/// <summary>
 		/// The image count is set for QP and WP only and is padded right to 27 characters.
-		/// TotleRecord 1 gives "1" plus 26 spaces.
+		/// TotleRecord 1 gives "00001" plus 22 spaces.
 		/// </summary>
 		[XmlIgnore, VelnelixElement(Name = "Y", Required = true)]
 		public Y_Input BlockControlTrailer

@@ -49,8 +49,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input.PGA
 		public List<CA> ACHDebitAuthorizationGrouping { get; set; }
 
 		/// <summary>
-		/// Only QP and WP get an image count: the TotleRecord text padded right to 27 characters,
-		/// for example 12 gives "12" plus 25 spaces. Otherwise it is empty.
+		/// Only QP and WP get an image count: the five-digit TotleRecord padded right to 27 characters,
+		/// for example 12 gives "00012" plus 22 spaces. Otherwise it is empty.
 		/// </summary>
 		[XmlIgnore, VelnelixElement(Name = "Y", Required = true)]
 		public Y_Input BlockControlTrailer

@@ -49,7 +49,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input.Query
 
 		/// <summary>
 		/// The image count is filled only for application codes QP and WP; every other code gets an
-		/// empty string. For example, TotleRecord 12 gives "12" followed by 25 spaces (27
+		/// empty string. For example, TotleRecord 12 gives "00012" followed by 22 spaces (27
 		/// characters).
 		/// </summary>
 		[XmlIgnore, VelnelixElement(Name = "Y", Required = true)]

@@ -50,7 +50,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input.Query
 
 		/// <summary>
 		/// The count field is set only for codes QP and WP, otherwise it is empty. TotleRecord 7
-		/// yields "7" padded right to 27 characters.
+		/// yields "00007" padded right to 27 characters.
 		/// </summary>
 		[XmlIgnore, VelnelixElement(Name = "Y", Required = true)]
 		public Y_Input BlockControlTrailer

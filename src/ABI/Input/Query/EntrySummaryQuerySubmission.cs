@@ -49,8 +49,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input.Query
 		public EntrySummaryQuery Query { get; set; }
 
 		/// <summary>
-		/// Only QP and WP carry an image count: the TotleRecord text padded right to 27 characters,
-		/// for example 40 becomes "40" plus 25 spaces. Other codes send an empty string.
+		/// Only QP and WP carry an image count: the five-digit TotleRecord padded right to 27 characters,
+		/// for example 40 becomes "00040" plus 22 spaces. Other codes send an empty string.
 		/// </summary>
 		[XmlIgnore, VelnelixElement(Name = "Y", Required = true)]
 		public Y_Input BlockControlTrailer

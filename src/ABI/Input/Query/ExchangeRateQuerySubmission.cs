@@ -49,7 +49,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input.Query
 
 		/// <summary>
 		/// The image count is set only for QP and WP and is padded right to 27 characters.
-		/// TotleRecord 3 gives "3" and 26 spaces.
+		/// TotleRecord 3 gives "00003" and 22 spaces.
 		/// </summary>
 		[XmlIgnore, VelnelixElement(Name = "Y", Required = true)]
 		public Y_Input BlockControlTrailer

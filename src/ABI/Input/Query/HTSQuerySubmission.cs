@@ -53,7 +53,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input.Query
 		public List<F> ExtractReferenceFileHTSQueryGrouping { get; set; }
 
 		/// <summary>
-		/// The count is filled only for QP and WP, otherwise empty. TotleRecord 100 gives "100"
+		/// The count is filled only for QP and WP, otherwise empty. TotleRecord 100 gives "00100"
 		/// padded right to 27 characters.
 		/// </summary>
 		[XmlIgnore, VelnelixElement(Name = "Y", Required = true)]

@@ -47,8 +47,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input.Query
 		public K ImporterQuery { get; set; }
 
 		/// <summary>
-		/// QP and WP get the TotleRecord text padded right to 27 characters, other codes get empty.
-		/// For example, 5 becomes "5" plus 26 spaces.
+		/// QP and WP get the five-digit TotleRecord padded right to 27 characters, other codes get empty.
+		/// For example, 5 becomes "00005" plus 22 spaces.
 		/// </summary>
 		[XmlIgnore, VelnelixElement(Name = "Y", Required = true)]
 		public Y_Input BlockControlTrailer

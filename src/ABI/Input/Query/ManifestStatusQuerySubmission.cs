@@ -43,11 +43,11 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI.Input.Query
 		[VelnelixElement(Name = "B", Required = true)]
 		public B_Input BlockControlHeader { get; set; }
 
-		[XmlArrayItem(ElementName = "ManifestStatusRequest"), VelnelixElement(Name = "K")]
+		[XmlArrayItem(ElementName = "ManifestStatusRequest"), VelnelixElement(Name = "WR1")]
 		public List<WR1> ManifestStatusQuery { get; set; }
 
 		/// <summary>
-		/// The image count applies only to QP and WP. TotleRecord 9 yields "9" padded right to 27
+		/// The image count applies only to QP and WP. TotleRecord 9 yields "00009" padded right to 27
 		/// characters, and any other code yields an empty string.
 		/// </summary>
 		[XmlIgnore, VelnelixElement(Name = "Y", Required = true)]
