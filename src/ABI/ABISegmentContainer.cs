@@ -86,7 +86,7 @@ namespace RALLEFEN.VELNELIX.CBPModel.ABI
             Regex regex = new Regex(@"[^\u0000-\u007F]");
             // '*' becomes a space and any non-ASCII character becomes '?'. Then "@@@@@" becomes
             // the count minus 2 as 5 digits, for example 12 records gives 00008.
-            return string.Format(regex.Replace(stringBuilder.ToString().Replace("*", " "), @"?"), rcount).Replace("@@@@@", $"{(rcount - 2):00000}");
+            return regex.Replace(stringBuilder.ToString().Replace("*", " "), @"?").Replace("{0}", rcount.ToString()).Replace("@@@@@", $"{(rcount - 2):00000}");
         }
         /// <summary>
         /// Containers recurse into their properties. Leaf segments append one text record each. The

@@ -49,9 +49,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.AES
                     sb.Append(r);
                 }
             });
-            // The joined text is used as a format string, with {0} set to the record count minus
-            // 2. A literal brace in any record makes string.Format throw.
-            return string.Format(sb.ToString(), Records.Count - 2);
+            // Any {0} in the joined text becomes the record count minus 2.
+            return sb.ToString().Replace("{0}", (Records.Count - 2).ToString());
         }
         protected override string Serializer(object obj)
         {

@@ -128,7 +128,7 @@ namespace CBPModel.Tests
             var importer = new ImporterQueryResponse();
             importer.Deserialize(Of(Header, Block("KR"), new K1 { ImporterNumber = "12-345678900", ImporterName = "ACME USA" }, new K3 { AddressLine1 = "1 MAIN ST" }, new E0(), new E1_AX { NarrativeText = "QUERY COMPLETE" }, BlockEnd, Trailer));
             var manifest = new ManifestStatusQueryResponse();
-            manifest.Deserialize(Of(Header, Block("C1"), new WR1_Output { EntryNumber = "123456789", DateOfArrival = "031026" }, new WR2 { FIRMSCode = "Y123" }, new WR1_Output { EntryNumber = "987654321" }, BlockEnd, Trailer));
+            manifest.Deserialize(Of(Header, Block("C1"), new WR1_Output { EntryNumber = "123456789", DateOfArrival = "031026" }, new WR2 { FIRMSCode = "Y123" }, new WR1_Output { EntryNumber = "987654321" }, new WSA { IssuerCode = "MAEU", MasterBillNumber = "123456789012", ErrorMessageIdentifier = "W01", NarrativeMessage = "NO VOYAGE" }, BlockEnd, Trailer));
             var rate = new ExchangeRateQueryResponse();
             rate.Deserialize(Of(Header, Block("FR"), new F108_Output { CountryCode = "CN", ExchangeRate1 = "7123000" }, new F108_Output { CountryCode = "JP", ExchangeRate1 = "1450000" }, BlockEnd, Trailer));
             var census = new CensusWarningQueryResponse();
@@ -146,6 +146,8 @@ namespace CBPModel.Tests
             Assert.Equal("031026", master.BillInformation.ConveyanceInformation1.DateOfArrival);
             Assert.Equal("Y123", master.BillInformation.ConveyanceInformation2.FIRMSCode);
             Assert.Equal("987654321", master.HouseDatas[0].ConveyanceInformation1.EntryNumber);
+            var voyage = manifest.TransactionGrouping[0].BillQueried.WSARecord;
+            Assert.Equal(new[] { "MAEU", "123456789012", "W01", "NO VOYAGE" }, new[] { voyage.IssuerCode, voyage.MasterBillNumber, voyage.ErrorMessageIdentifier, voyage.NarrativeMessage });
             Assert.Equal("1450000", rate.TransactionGrouping[0].ExchangeRates[1].ExchangeRate1);
             Assert.Equal(new[] { "C01", "C02" }, census.TransactionGrouping[0].EntrySummaries.ConvertAll(e => e.CensusWarningCode));
             var cases = adCase.TransactionGrouping[0].AD_CVDCaseQueryResponseGrouping[0].CaseNumberQueryResponseGrouping;

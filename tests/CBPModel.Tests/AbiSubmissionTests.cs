@@ -128,7 +128,7 @@ namespace CBPModel.Tests
                         new InBondBillOfLadingContainer
                         {
                             Container = new QP65 { ContainerNumber = "MSKU1234567" },
-                            CargoDescriptionGrouping = new List<CargoDescription> { new CargoDescription { Descriptions = new List<QP71> { new QP71 { PieceCount = "10", Description = "PHONES" } } } },
+                            CargoDescriptionGrouping = new List<CargoDescription> { new CargoDescription { Descriptions = new List<QP71> { new QP71 { PieceCount = "10", Description = "PHONES {BOXED}" } } } },
                         },
                     },
                 },
@@ -153,7 +153,7 @@ namespace CBPModel.Tests
             AssertTags(records, "A", "B", "10", "30", "40", "50", "55", "65", "71", "Y", "Z");
             Assert.Equal(inbondNumber, records[2].Columns(6, 17));
             Assert.Equal("ACME SHENZHEN", records[5].Columns(3, 37).Trim());
-            Assert.Equal("PHONES", records[8].Columns(13, 57).Trim());
+            Assert.Equal("PHONES {BOXED}", records[8].Columns(13, 57).Trim());
             Assert.Equal("00007", records[9].Columns(13, 17));
             Assert.Equal("SECRET", records[10].Columns(9, 14));
         }

@@ -37,7 +37,7 @@ namespace CBPModel.Tests
                             },
                             CommodityLineItemGrouping = new List<Line>
                             {
-                                new Line { Detail = new CL1 { LineNumber = "0001", CommodityDescription = "PHONES" } },
+                                new Line { Detail = new CL1 { LineNumber = "0001", CommodityDescription = "PHONES {SET}" } },
                                 new Line { Detail = new CL1 { LineNumber = "0002", CommodityDescription = "CHARGERS", LicenseValue = "2500" } },
                             },
                         },
@@ -56,6 +56,7 @@ namespace CBPModel.Tests
             Assert.Equal("123456789SECRETE", records[0].Columns(6, 21));
             Assert.Equal("REF0001", records[2].Columns(15, 31).Trim());
             Assert.Equal("SHENZHEN", records[5].Columns(4, 11));
+            Assert.Equal("0001PHONES {SET}", records[7].Columns(7, 22));
             Assert.Equal("0002CHARGERS", records[8].Columns(7, 18));
             Assert.Equal("0000002500", records[8].Columns(56, 65));
             Assert.Equal("123456789", records[10].Columns(6, 14));

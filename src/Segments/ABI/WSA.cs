@@ -21,10 +21,8 @@ namespace RALLEFEN.VELNELIX.CBPModel.Segments.ABI
         public string MasterBillNumber { get; set; }
 
         /// <summary>
-        /// This span of columns 16 to 29 also covers the IssuerCode and MasterBillNumber columns. A
-        /// change here has to keep the three fields in step with each other.
+        /// Not a record field: columns 16 to 31 hold IssuerCode and MasterBillNumber.
         /// </summary>
-        [VelnelixElement(Length = 14, StartPosition = 16, EndPosition = 29, Required = true)]
         public string Filler1 { get; set; }
 
         [VelnelixElement(Length = 3, StartPosition = 32, EndPosition = 34, Required = true)]
